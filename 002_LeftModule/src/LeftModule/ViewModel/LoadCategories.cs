@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using LeftModule.Model;
+
+namespace LeftModule.ViewModel
+{
+    public interface ILoadCategories
+    {
+        List<IJoomlaCategoriesModel> LoadJoomlaCategories();
+    }
+
+    public partial class LoadCategories : ILoadCategories
+    {
+    }
+}
