@@ -15,6 +15,8 @@ namespace LeftModule.View
         {
             DataContext = dataContext;
             InitializeComponent();
+            CategoriesTree.ItemsSource = dataContext.DisplayInTreeView();
+            CategoriesTable.ItemsSource = dataContext.DisplayInDataTableView();
         }
     }
 }
