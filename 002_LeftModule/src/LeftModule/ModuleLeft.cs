@@ -3,6 +3,7 @@ using LeftModule.View;
 using Microsoft.Practices.Prism.MefExtensions.Modularity;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Prism.Regions;
+using System.ComponentModel.Composition;
 using LeftModule.ViewModel;
 
 namespace LeftModule
@@ -12,6 +13,7 @@ namespace LeftModule
     {
         private readonly IRegionManager _regionManager;
 
+        [ImportingConstructor]
         public LeftModule(IRegionManager regionManager)
         {
             _regionManager = regionManager;
